@@ -111,7 +111,6 @@ namespace Bunifu.Framework.UI
         public BunifuFlatButton()
         {
             FlatStyle = FlatStyle.Flat;
-            FlatAppearance.BorderSize = 0;
         }
 
         public Color Activecolor { get; set; }
@@ -130,6 +129,7 @@ namespace Bunifu.Framework.UI
         public double IconZoom { get; set; }
         public bool IsTab { get; set; }
         public Color Normalcolor { get; set; }
+        public Color OnHovercolor { get; set; }
         public Color OnHoverTextColor { get; set; }
         public bool selected { get; set; }
 
@@ -137,12 +137,6 @@ namespace Bunifu.Framework.UI
         {
             get { return Text; }
             set { Text = value; }
-        }
-
-        public Color OnHovercolor
-        {
-            get { return FlatAppearance.MouseOverBackColor; }
-            set { FlatAppearance.MouseOverBackColor = value; }
         }
 
         public Color Textcolor
@@ -155,6 +149,18 @@ namespace Bunifu.Framework.UI
         {
             get { return Font; }
             set { Font = value; }
+        }
+
+        /// <summary>
+        /// Drawn here without Button's text padding, which hides the text of the small title bar
+        /// buttons.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            bool hover = Enabled && ClientRectangle.Contains(PointToClient(Cursor.Position));
+            e.Graphics.Clear(Enabled ? (hover ? OnHovercolor : BackColor) : DisabledColor);
+            TextFormatFlags align = TextAlign == ContentAlignment.MiddleCenter ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, align | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
         }
     }
 

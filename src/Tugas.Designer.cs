@@ -185,6 +185,7 @@ namespace PR_Reminder
             this.txtID.Size = new System.Drawing.Size(211, 34);
             this.txtID.TabIndex = 10;
             this.txtID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.txtID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtID_KeyPress);
             // 
             // panelUp
             // 

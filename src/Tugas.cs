@@ -298,12 +298,10 @@ namespace PR_Reminder
 
             foreach (string file in files)
             {
-                // The name is cut at the first dot in the full path, and GetFileName then keeps
-                // the last path segment. Example: "C:\App\Matematika.db" gives
-                // "C:\App\Matematika", then "Matematika". That name is the database file name, and
-                // the table name is the same name plus "Table".
-                var fileParts = file.Split(".".ToCharArray());
-                comboListMapel.AddItem(Path.GetFileName(fileParts[0]));
+                // The name is the file name without its extension. Example: "C:\App\Matematika.db"
+                // gives "Matematika". That name is the database file name, and the table name is
+                // the same name plus "Table".
+                comboListMapel.AddItem(Path.GetFileNameWithoutExtension(file));
             }
         }
 
@@ -509,9 +507,8 @@ namespace PR_Reminder
             // whichever database mapelDB names.
             mapelConnectionString = "Data Source = " + mapelDB + ".db; Version = 3";
 
-            if (txtID.Text != string.Empty)
+            if (comboID.selectedValue.ToString() != string.Empty)
             {
-                // The row to delete is taken from comboID, while the check above looks at txtID.
                 int ID = int.Parse(comboID.selectedValue.ToString());
                 removeTugas(ID);
                 panel1.Enabled = false;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -61,6 +62,54 @@ namespace Tugas.Tests
             int index = Array.IndexOf(list.Items, item);
             Assert.True(index >= 0, item + " is not listed in " + dropdown);
             list.selectedIndex = index;
+        }
+
+        /// <summary>Creates the subject's database with the same table as the shipped one.</summary>
+        public void AddSubject(string subject)
+        {
+            Execute(subject, "CREATE TABLE '" + subject + "Table' (ID INTEGER PRIMARY KEY, 'Nama Tugas' TEXT, 'Mata Pelajaran' TEXT, "
+                + "'Nama Guru' TEXT, Pemberian TEXT, Penyerahan TEXT, Catatan TEXT)");
+        }
+
+        /// <summary>Writes a task as the window does, with today's date given and due.</summary>
+        public void Insert(string subject, int id, string namaTugas)
+        {
+            string today = DateTime.Today.ToShortDateString();
+            Execute(subject, "INSERT INTO '" + subject + "Table' VALUES (@ID, @namaTugas, @mapel, 'Bu Sari', @today, @today, 'Halaman 10')",
+                new SQLiteParameter("@ID", id), new SQLiteParameter("@namaTugas", namaTugas),
+                new SQLiteParameter("@mapel", subject), new SQLiteParameter("@today", today));
+        }
+
+        /// <summary>The subject's rows by ID, each as its column texts.</summary>
+        public List<string[]> Rows(string subject)
+        {
+            List<string[]> rows = new List<string[]>();
+            using (SQLiteConnection connection = Open(subject))
+            using (SQLiteDataReader reader = new SQLiteCommand("SELECT * FROM '" + subject + "Table' ORDER BY ID", connection).ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    rows.Add(Enumerable.Range(0, reader.FieldCount).Select(i => reader[i].ToString()).ToArray());
+                }
+            }
+            return rows;
+        }
+
+        private void Execute(string subject, string sql, params SQLiteParameter[] parameters)
+        {
+            using (SQLiteConnection connection = Open(subject))
+            {
+                SQLiteCommand command = new SQLiteCommand(sql, connection);
+                command.Parameters.AddRange(parameters);
+                command.ExecuteNonQuery();
+            }
+        }
+
+        private SQLiteConnection Open(string subject)
+        {
+            SQLiteConnection connection = new SQLiteConnection("Data Source = " + Path.Combine(Folder, subject + ".db"));
+            connection.Open();
+            return connection;
         }
 
         public void Dispose()

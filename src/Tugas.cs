@@ -55,7 +55,8 @@ namespace PR_Reminder
         }
 
         /// <summary>
-        /// Inserts a new row when not editing; in edit mode it hands over to editsTugas instead.
+        /// Inserts a new row when not editing; in edit mode it hands over to editsTugas instead,
+        /// once an ID is picked in comboID.
         /// </summary>
         private void InsertTugas(int ID, string namaTugas, string mapel, string namaGuru, string pemberian, string penyerahan, string catatan)
         {
@@ -113,7 +114,7 @@ namespace PR_Reminder
                         , "Add Tugas", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
-            else
+            else if (comboID.selectedValue.ToString() != string.Empty)
             {
                 // In edit mode the ID comes from the selected entry in comboID, not from the ID
                 // argument, and the connection string is rebuilt from mapelDB before the update
@@ -216,9 +217,9 @@ namespace PR_Reminder
                 {
                     comboID.AddItem(dr["ID"].ToString());
 
-                    // IDTugas counts the rows read; the extra increment after the loop makes it
-                    // the next free ID when IDs run 1..n. Example: 3 rows give IDTugas = 4.
-                    IDTugas++;
+                    // IDTugas ends as the highest ID read; the extra increment after the loop
+                    // makes it the next free ID. Example: IDs 1, 2 and 4 give IDTugas = 5.
+                    IDTugas = Math.Max(IDTugas, Convert.ToInt32(dr["ID"]));
                 }
 
                 dr.Close();
@@ -378,12 +379,12 @@ namespace PR_Reminder
 
         private void txtID_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
             {
                 e.Handled = true;
             }
 
-            // only allow one decimal point
+            // IDs are whole numbers, so no decimal point is taken either
             if (e.KeyChar == '.' && (sender as TextBox).Text.IndexOf('.') > -1)
             {
                 e.Handled = true;
@@ -562,8 +563,8 @@ namespace PR_Reminder
             // This value is replaced by IDTugas once listsTugas has run.
             txtID.Text = 1.ToString();
             listsTugas();
-            // IDTugas must be read here and reset to 0 right after, since listsTugas only adds to
-            // it; without the reset a second subject would start from the previous count.
+            // IDTugas must be read here and reset to 0 right after, since listsTugas only raises
+            // it; without the reset a second subject would start from the previous highest ID.
             txtID.Text = IDTugas.ToString();
             IDTugas = 0;
             txtID.Enabled = true;

@@ -30,7 +30,7 @@ namespace Tugas.Tests
         }
 
         [Fact]
-        public void EditLoadsThePickedTaskAndUpdatesOnlyThatRow()
+        public void EditLoadsThePickedTaskAndUpdatesOnlyThatRowOnceAnIdIsPicked()
         {
             using (TugasWindow window = new TugasWindow())
             {
@@ -39,6 +39,12 @@ namespace Tugas.Tests
 
                 window.Click("btnEditTugas");
                 window.Pick("comboListMapel", "Matematika");
+                window.Get<Control>("txtNamaTugas").Text = "PR Aljabar bab 2";
+                window.Get<Control>("txtNamaGuru").Text = "Bu Sari";
+                window.Get<Control>("txtCatatan").Text = "Halaman 12";
+                window.Click("btnSaveTugas");
+                Assert.Empty(window.Captions);
+
                 window.Pick("comboID", "2");
                 Assert.Equal("PR Geometri", window.Get<Control>("txtNamaTugas").Text);
                 window.Get<Control>("txtNamaTugas").Text = "PR Geometri bab 2";

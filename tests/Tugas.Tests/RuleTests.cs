@@ -43,22 +43,22 @@ namespace Tugas.Tests
         }
 
         [Fact]
-        public void NextIdIsRowsPlusOneForEachPickedSubject()
+        public void NextIdFollowsTheHighestIdOfEachPickedSubject()
         {
             using (TugasWindow window = new TugasWindow())
             {
                 window.Insert("Matematika", 1, "PR Aljabar");
-                window.Insert("Matematika", 2, "PR Geometri");
+                window.Insert("Matematika", 3, "PR Geometri");
                 window.AddSubject("Fisika");
 
                 window.Click("btnAddTugas");
                 Control txtID = window.Get<Control>("txtID");
                 window.Pick("comboListMapel", "Matematika");
-                Assert.Equal("3", txtID.Text);
+                Assert.Equal("4", txtID.Text);
                 window.Pick("comboListMapel", "Fisika");
                 Assert.Equal("1", txtID.Text);
                 window.Pick("comboListMapel", "Matematika");
-                Assert.Equal("3", txtID.Text);
+                Assert.Equal("4", txtID.Text);
             }
         }
 
@@ -75,7 +75,7 @@ namespace Tugas.Tests
         }
 
         [Fact]
-        public void IdBoxTakesDigitsAndOneDecimalPointOnly()
+        public void IdBoxTakesDigitsOnly()
         {
             using (TugasWindow window = new TugasWindow())
             {
@@ -90,8 +90,6 @@ namespace Tugas.Tests
 
                 Assert.False(Refused('5'));
                 Assert.True(Refused('a'));
-                Assert.False(Refused('.'));
-                txtID.Text = "1.";
                 Assert.True(Refused('.'));
             }
         }

@@ -379,13 +379,8 @@ namespace PR_Reminder
 
         private void txtID_KeyPress(object sender, KeyPressEventArgs e)
         {
+            // IDs are whole numbers, so only digits and control keys are taken.
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
-            {
-                e.Handled = true;
-            }
-
-            // IDs are whole numbers, so no decimal point is taken either
-            if (e.KeyChar == '.' && (sender as TextBox).Text.IndexOf('.') > -1)
             {
                 e.Handled = true;
             }

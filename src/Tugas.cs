@@ -137,7 +137,7 @@ namespace PR_Reminder
                     // The same ID is used in SET and in WHERE, so an edit rewrites the other
                     // columns but never moves a task to a new ID.
                     sqlCommand.CommandText = "UPDATE '" + mapelDB + "Table' SET ID = @ID, 'Nama Tugas' = @namaTugas, 'Mata Pelajaran' = @mataPelajaran, "
-                        + "'Nama Guru' = @namaGuru, Pemberian = @pemberian, Penyerahan = @penyerahan, Catatan = @catatan WHERE ID = " + ID + "";
+                        + "'Nama Guru' = @namaGuru, Pemberian = @pemberian, Penyerahan = @penyerahan, Catatan = @catatan WHERE ID = " + ID;
                     sqlCommand.Connection = connection;
 
                     sqlCommand.Parameters.Add(new SQLiteParameter("@ID", ID));
@@ -250,16 +250,10 @@ namespace PR_Reminder
                     // Convert.ToDateTime, so both use the current culture's short date pattern;
                     // text written under another pattern can fail to parse or swap day and month.
                     string pemberian = dr["Pemberian"].ToString();
-                    DateTime tanggalPemberian = default(DateTime);
-                    tanggalPemberian = Convert.ToDateTime(pemberian);
-
-                    datePemberian.Value = tanggalPemberian;
+                    datePemberian.Value = Convert.ToDateTime(pemberian);
 
                     string penyerahan = dr["Penyerahan"].ToString();
-                    DateTime tanggalPenyerahan = default(DateTime);
-                    tanggalPenyerahan = Convert.ToDateTime(penyerahan);
-
-                    datePenyerahan.Value = tanggalPenyerahan;
+                    datePenyerahan.Value = Convert.ToDateTime(penyerahan);
                 }
 
                 dr.Close();
@@ -281,8 +275,7 @@ namespace PR_Reminder
 
             // Both pickers get the same moment, so a freshly cleared form has equal given and due
             // dates.
-            DateTime now = default(DateTime);
-            now = DateTime.Now;
+            DateTime now = DateTime.Now;
 
             datePemberian.Value = now;
             datePenyerahan.Value = now;
@@ -444,8 +437,8 @@ namespace PR_Reminder
                 string MataPelajaran = comboListMapel.selectedValue.ToString();
                 string guruPelajaran = txtNamaGuru.Text;
                 // The date is stored as short date text in the current culture, with no time part.
-                string pemberian = datePemberian.Value.ToShortDateString().ToString();
-                string penyerahan = datePenyerahan.Value.ToShortDateString().ToString();
+                string pemberian = datePemberian.Value.ToShortDateString();
+                string penyerahan = datePenyerahan.Value.ToShortDateString();
                 string catatan = txtCatatan.Text;
 
                 // The selected subject sets both the Mata Pelajaran column value and the database
@@ -486,9 +479,7 @@ namespace PR_Reminder
                 datePenyerahan.Value = datePenyerahan.Value.AddDays(i);
             }
 
-            DateTime currDate;
-            currDate = default(DateTime);
-            currDate = DateTime.Now;
+            DateTime currDate = DateTime.Now;
 
             // Both pickers are then set to the current time, so the loop above does not change the
             // result here.
@@ -556,7 +547,7 @@ namespace PR_Reminder
 
             comboID.Enabled = true;
             // This value is replaced by IDTugas once listsTugas has run.
-            txtID.Text = 1.ToString();
+            txtID.Text = "1";
             listsTugas();
             // IDTugas must be read here and reset to 0 right after, since listsTugas only raises
             // it; without the reset a second subject would start from the previous highest ID.

@@ -14,7 +14,7 @@ namespace PR_Reminder
         bool editTugas = false;
         int IDTugas;
         int ID;
-        Drag dr = new Drag();
+        Drag drag = new Drag();
 
         public Tugas()
         {
@@ -566,17 +566,17 @@ namespace PR_Reminder
 
         private void panelUp_MouseDown(object sender, MouseEventArgs e)
         {
-            dr.Grab(this);
+            drag.Grab(this);
         }
 
         private void panelUp_MouseMove(object sender, MouseEventArgs e)
         {
-            dr.MoveObject(true, true);
+            drag.MoveObject(true, true);
         }
 
         private void panelUp_MouseUp(object sender, MouseEventArgs e)
         {
-            dr.Release();
+            drag.Release();
         }
 
         private void panelUp_Paint(object sender, PaintEventArgs e)
